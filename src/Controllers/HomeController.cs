@@ -86,7 +86,7 @@ namespace MvcApplication1.Controllers
             int price = Int32.Parse(Request["t4"]);
             int fine = Int32.Parse(Request["t5"]);
             string status = Request["t6"];
-            book.update(id, isbn, name, qty, price, fine);
+            book.update(id, isbn, name, qty, price, fine, status);
             return RedirectToAction("Add");
 
         }

@@ -37,7 +37,7 @@ namespace MvcApplication1.Models
             }
         }
 
-        public void update(int id, string i, string n, int q, int p, int f)
+        public void update(int id, string i, string n, int q, int p, int f, string s)
 
         {
 
@@ -49,6 +49,7 @@ namespace MvcApplication1.Models
                 book.Quantity = q;
                 book.Price = p;
                 book.Fine = f;
+                book.Status = s;
                 d.SaveChanges();
             }
 
