@@ -37,19 +37,19 @@ namespace MvcApplication1.Models
             }
         }
 
-        public void update(int id, string i, string n, int q, int p, int f, string s)
+        public void update(int id, string isbn, string name, int quantity, int price, int fine, string status)
 
         {
 
             using (Database1Entities1 d = new Database1Entities1())
             {
                 Book book = d.Books.First(y => y.Id == id);
-                book.ISBN = i;
-                book.Name = n;
-                book.Quantity = q;
-                book.Price = p;
-                book.Fine = f;
-                book.Status = s;
+                book.ISBN = isbn;
+                book.Name = name;
+                book.Quantity = quantity;
+                book.Price = price;
+                book.Fine = fine;
+                book.Status = status;
                 d.SaveChanges();
             }
 

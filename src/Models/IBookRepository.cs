@@ -7,7 +7,7 @@ namespace MvcApplication1.Models
     {
         void save( Book b ) ;
         void remove(int id)   ;
-        void update( int id,string i,string n,int q,int p,int f,string s);
+        void update( int id,string isbn,string name,int quantity,int price,int fine,string status);
         Book getID(int id) ;
         Book getISBN(string isbn);
         Book getName(string name);
