@@ -20,8 +20,8 @@ namespace MvcApplication1.Models
         {
             using (Database1Entities1 d = new Database1Entities1())
             {
-                Book book1 = d.Books.First(y => y.Id == id);
-                d.Books.Remove(book1);
+                Book book = d.Books.First(y => y.Id == id);
+                d.Books.Remove(book);
                 d.SaveChanges();
             }
         }
