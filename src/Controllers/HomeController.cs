@@ -63,8 +63,7 @@ namespace MvcApplication1.Controllers
         {
 
 
-            List<Book> list = book.getList();
-            return View(list);
+            return View(book.getList());
         }
 
 
@@ -94,14 +93,12 @@ namespace MvcApplication1.Controllers
         public ActionResult Edit(int id)
         {
 
-            Book b = book.getID(id);
-            return View(b);
+            return View(book.getID(id));
         }
         public ActionResult Delete(int id)
         {
 
-            Book b = book.getID(id);
-            return View(b);
+            return View(book.getID(id));
         }
 
         [HttpPost]
@@ -149,8 +146,7 @@ namespace MvcApplication1.Controllers
         public ActionResult searchByISBN2()
         {
             string isbn = Request["bookISBN"];
-            Book details = book.getISBN(isbn);
-            return View(details);
+            return View(book.getISBN(isbn));
         }
 
         public ActionResult searchByName()
@@ -161,8 +157,7 @@ namespace MvcApplication1.Controllers
         {
             
             string  name = Request["search_name"];
-            Book details = book.getName(name);
-            return View(details);
+            return View(book.getName(name));
 
 
         }

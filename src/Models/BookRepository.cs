@@ -31,9 +31,7 @@ namespace MvcApplication1.Models
         {
             using (Database1Entities1 d = new Database1Entities1())
             {
-                Book book = d.Books.First(y => y.Id == id);
-
-                return book;
+                return d.Books.First(y => y.Id == id);
             }
         }
 
@@ -61,10 +59,7 @@ namespace MvcApplication1.Models
         {
             using (Database1Entities1 d = new Database1Entities1())
             {
-                Book book = d.Books.First(y => y.ISBN == isbn);
-
-
-                return book;
+                return d.Books.First(y => y.ISBN == isbn);
             }
 
         }
@@ -72,10 +67,7 @@ namespace MvcApplication1.Models
         {
             using (Database1Entities1 d = new Database1Entities1())
             {
-                Book book = d.Books.First(y => y.Name == name);
-
-
-                return book;
+                return d.Books.First(y => y.Name == name);
             }
 
         }
@@ -87,8 +79,7 @@ namespace MvcApplication1.Models
             using (Database1Entities1 d = new Database1Entities1())
             {
 
-                List<Book> list = d.Books.ToList();
-                return list;
+                return d.Books.ToList();
             }
 
         }
